@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace soldeRa
+{
+    /// <summary>
+    /// The duplicated version arrives typed as object and must be cast by the handler.
+    /// </summary>
+    public delegate void VersionDuplicatedEventHandler([MarshalAs(UnmanagedType.Interface)] object obRecipe);
+}
