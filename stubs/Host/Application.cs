@@ -1,6 +1,7 @@
 // Stand-in for the host program (an HMI/SCADA runtime and editor that can't be had): the global
 // object handed to an add-in, the application, its workspace and the projects.
 using System.Collections.Generic;
+using System.Linq;
 using Microsoft.VisualStudio.Tools.Applications.Runtime;
 
 namespace soldeRa.Host
@@ -50,6 +51,16 @@ namespace soldeRa.Host
 
         public Project ActiveDocument { get; set; }
 
+        public MDITemplates Templates { get; } = new MDITemplates();
+
+        /// <summary>The templates of one type.</summary>
+        public MDITemplates GetMDiTemplates(object vType)
+        {
+            var templates = new MDITemplates();
+            templates.Items.AddRange(Templates.Items.Where(t => Equals(t.Type, vType)));
+            return templates;
+        }
+
         public bool LoadProjectByName(string bsProjectName)
         {
             var project = ProjectList.Item(bsProjectName);
@@ -61,6 +72,20 @@ namespace soldeRa.Host
         }
     }
 
+    [HostType("soldeRa, soldeRa.IMDITemplates")]
+    public class MDITemplates : HostList<MDITemplate>
+    {
+        public MDITemplates() : base(t => t.Name) { }
+    }
+
+    [HostType("soldeRa, soldeRa.IMDITemplate")]
+    public class MDITemplate : HostObject
+    {
+        public string Name { get; set; }
+
+        public object Type { get; set; }
+    }
+
     [HostType("soldeRa, soldeRa.IProjects")]
     public class ProjectList : HostList<Project>
     {
@@ -70,7 +95,11 @@ namespace soldeRa.Host
     [HostType("soldeRa, soldeRa.IProject")]
     public partial class Project : HostObject
     {
-        public Project(string name) { Name = name; }
+        public Project(string name)
+        {
+            Name = name;
+            ScriptList = new Scripts(FunctionIds);
+        }
 
         public string Name { get; set; }
     }
