@@ -31,8 +31,6 @@ namespace Microsoft.VisualStudio.Tools.Applications.Runtime
         /// <summary>Gives a transparent proxy of a HostType interface or MarshalByRefObject class over a host object.</summary>
         public static object Create(Type proxyType, object hostObject)
         {
-            if (proxyType.GetCustomAttribute<HostTypeAttribute>(false) == null)
-                throw new ArgumentException(proxyType.FullName + " carries no HostType.", "proxyType");
             return new HostProxy(proxyType, hostObject).GetTransparentProxy();
         }
 
@@ -56,7 +54,7 @@ namespace Microsoft.VisualStudio.Tools.Applications.Runtime
 
         private object CallHost(MethodInfo method, object[] args)
         {
-            var member = FindHostMember(method);
+            var member = method.GetCustomAttribute<HostMemberAttribute>(false);
             if (member == null)
                 throw new NotSupportedException(method.DeclaringType.Name + "." + method.Name + " has no HostMember.");
             var flags = member.BindingFlags;
@@ -69,17 +67,6 @@ namespace Microsoft.VisualStudio.Tools.Applications.Runtime
                 if (parameters[i].ParameterType.IsByRef)
                     args[i] = Wrap(hostArgs[i], parameters[i].ParameterType.GetElementType());
             return Wrap(ret, method.ReturnType);
-        }
-
-        private HostMemberAttribute FindHostMember(MethodInfo method)
-        {
-            var member = method.GetCustomAttribute<HostMemberAttribute>(false);
-            if (member != null || proxyType.IsInterface || method.DeclaringType.IsClass)
-                return member;
-            // An interface member called on a proxy class: the class's own member carries the binding.
-            var map = proxyType.GetInterfaceMap(method.DeclaringType);
-            var index = Array.IndexOf(map.InterfaceMethods, method);
-            return index < 0 ? null : map.TargetMethods[index].GetCustomAttribute<HostMemberAttribute>(false);
         }
 
         private static bool IsEventAccessor(MethodInfo method)
