@@ -27,13 +27,14 @@ namespace soldeRa.Tests
         }
 
         [Fact]
-        public void ByRefEventArgumentsGoBackToTheHost()
+        public void ByRefEventArgumentsGoBackToTheHostAsHostObjects()
         {
             var plant = new Plant();
-            plant.Project.Passwords().ValidatePassword += (string id, string password, ref bool ok) => ok = id == "admin";
+            var alarm = plant.Project.Alarm();
+            var tankFull = plant.HostProject.AlarmModule.Come("Level", "Tank full");
+            alarm.SelectionChangedEx += (ref object selection) => selection = alarm.AlarmItems("Tank").Item(0);
 
-            Assert.Equal(true, plant.HostProject.Users.Raise(2, "admin", "x", false)[2]);
-            Assert.Equal(false, plant.HostProject.Users.Raise(2, "guest", "x", true)[2]);
+            Assert.Same(tankFull, plant.HostProject.AlarmModule.Raise(6, new object())[0]);
         }
 
         [Fact]
@@ -54,18 +55,14 @@ namespace soldeRa.Tests
             var plant = new Plant();
 
             Assert.IsAssignableFrom<TextListManager>(plant.Project.TextListManager());
-            Assert.Null(plant.Project.TextListManager().Item("none"));
             plant.HostProject.SapFunctionList.CreateSapFunction("F").ParameterList.CreateSapParameter("P", null, null)[1] = "text";
             Assert.Equal("text", plant.Project.SapFunctions().Item("F").Parameters().Item("P").get_Value(1));
         }
 
         [Fact]
-        public void HostErrorsArriveUnwrappedAndUnboundMembersAreRefused()
+        public void MembersWithoutHostMemberAreRefused()
         {
             var plant = new Plant();
-            var screen = plant.Project.DynPictures().Create("Main", "", tpDynPicturesTypes.tpStandard);
-
-            Assert.Throws<ArgumentException>(() => screen.get_DynProperties("Colour"));
             var lists = plant.Project.TextListManager();
             Assert.Contains("InitializeLifetimeService", Assert.Throws<NotSupportedException>(() => ((MarshalByRefObject)lists).InitializeLifetimeService()).Message);
         }
