@@ -1,7 +1,6 @@
 // Stand-in for the host program (an HMI/SCADA runtime and editor that can't be had): the global
 // object handed to an add-in, the application, its workspace and the projects.
 using System.Collections.Generic;
-using System.Linq;
 using Microsoft.VisualStudio.Tools.Applications.Runtime;
 
 namespace soldeRa.Host
@@ -54,12 +53,7 @@ namespace soldeRa.Host
         public MDITemplates Templates { get; } = new MDITemplates();
 
         /// <summary>The templates of one type.</summary>
-        public MDITemplates GetMDiTemplates(object vType)
-        {
-            var templates = new MDITemplates();
-            templates.Items.AddRange(Templates.Items.Where(t => Equals(t.Type, vType)));
-            return templates;
-        }
+        public MDITemplates GetMDiTemplates(object vType) { return Templates.Where<MDITemplates>(t => Equals(t.Type, vType)); }
 
         public bool LoadProjectByName(string bsProjectName)
         {

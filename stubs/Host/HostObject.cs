@@ -58,6 +58,14 @@ namespace soldeRa.Host
             return pos >= 0 && pos < Items.Count ? Items[pos] : null;
         }
 
+        /// <summary>A new list of type L holding the items that match.</summary>
+        public L Where<L>(Func<T, bool> match) where L : HostList<T>, new()
+        {
+            var list = new L();
+            list.Items.AddRange(Items.Where(match));
+            return list;
+        }
+
         public T Add(T item)
         {
             Items.Add(item);

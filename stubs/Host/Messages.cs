@@ -1,7 +1,6 @@
 // Stand-in for the host program (an HMI/SCADA runtime and editor that can't be had): a project's
 // alarms, its chronological event list and its message control.
 using System;
-using System.Linq;
 using Microsoft.VisualStudio.Tools.Applications.Runtime;
 
 namespace soldeRa.Host
@@ -35,12 +34,7 @@ namespace soldeRa.Host
         }
 
         /// <summary>The alarms whose text holds the filter; an empty filter holds all.</summary>
-        public AlarmItems AlarmItems(string strFilter)
-        {
-            var items = new AlarmItems();
-            items.Items.AddRange(all.Items.Where(i => string.IsNullOrEmpty(strFilter) || i.Text.Contains(strFilter)));
-            return items;
-        }
+        public AlarmItems AlarmItems(string strFilter) { return all.Where<AlarmItems>(i => string.IsNullOrEmpty(strFilter) || i.Text.Contains(strFilter)); }
     }
 
     [HostType("soldeRa, soldeRa.IAlarmItems")]
@@ -78,12 +72,7 @@ namespace soldeRa.Host
         public void WriteCelString(string strCelString) { Raise(1, all.Add(new CelItem { Text = strCelString, Time = DateTime.Now })); }
 
         /// <summary>The entries whose text holds the filter; an empty filter holds all.</summary>
-        public CelItems CelItems(string strFilter)
-        {
-            var items = new CelItems();
-            items.Items.AddRange(all.Items.Where(i => string.IsNullOrEmpty(strFilter) || i.Text.Contains(strFilter)));
-            return items;
-        }
+        public CelItems CelItems(string strFilter) { return all.Where<CelItems>(i => string.IsNullOrEmpty(strFilter) || i.Text.Contains(strFilter)); }
     }
 
     [HostType("soldeRa, soldeRa.ICelItems")]
