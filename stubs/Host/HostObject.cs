@@ -51,6 +51,8 @@ namespace soldeRa.Host
 
         public T Item(object vNameOrPos)
         {
+            if (vNameOrPos == null)
+                return null;
             var name = vNameOrPos as string;
             if (name != null)
                 return Items.FirstOrDefault(i => nameOf(i) == name);

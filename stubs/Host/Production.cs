@@ -155,7 +155,14 @@ namespace soldeRa.Host
     {
         public ScheduleGroups() : base(g => g.Name) { }
 
-        public ScheduleGroup Create() { return Add(new ScheduleGroup { Name = "Group" + (Count + 1) }); }
+        /// <summary>A new group under the first name GroupN that no group holds.</summary>
+        public ScheduleGroup Create()
+        {
+            var number = Count + 1;
+            while (Item("Group" + number) != null)
+                number++;
+            return Add(new ScheduleGroup { Name = "Group" + number });
+        }
 
         public ScheduleGroup ItemByName(string Name) { return Item(Name); }
     }

@@ -14,7 +14,7 @@ namespace Microsoft.VisualStudio.Tools.Applications.Runtime
 {
     public sealed class HostProxy : RealProxy
     {
-        private static readonly Dictionary<Tuple<object, int, Delegate>, HostEventSink> sinks = new Dictionary<Tuple<object, int, Delegate>, HostEventSink>();
+        private static readonly Dictionary<Tuple<object, int, Delegate>, List<HostEventSink>> sinks = new Dictionary<Tuple<object, int, Delegate>, List<HostEventSink>>();
         private static readonly Dictionary<Assembly, Dictionary<string, Type>> proxyTypes = new Dictionary<Assembly, Dictionary<string, Type>>();
 
         private readonly Type proxyType;
@@ -84,17 +84,21 @@ namespace Microsoft.VisualStudio.Tools.Applications.Runtime
             var key = Tuple.Create(HostObject, hostEvent.Number, handler);
             lock (sinks)
             {
-                HostEventSink sink;
+                List<HostEventSink> added;
                 if (method == ev.GetAddMethod())
                 {
-                    sink = hostArgs => Deliver(handler, hostArgs, method.DeclaringType.Assembly);
-                    sinks[key] = sink;
+                    HostEventSink sink = hostArgs => Deliver(handler, hostArgs, method.DeclaringType.Assembly);
+                    if (!sinks.TryGetValue(key, out added))
+                        sinks[key] = added = new List<HostEventSink>();
+                    added.Add(sink);
                     source.Advise(hostEvent.Number, sink);
                 }
-                else if (sinks.TryGetValue(key, out sink))
+                else if (sinks.TryGetValue(key, out added))
                 {
-                    sinks.Remove(key);
-                    source.Unadvise(hostEvent.Number, sink);
+                    source.Unadvise(hostEvent.Number, added[added.Count - 1]);
+                    added.RemoveAt(added.Count - 1);
+                    if (added.Count == 0)
+                        sinks.Remove(key);
                 }
             }
             return null;

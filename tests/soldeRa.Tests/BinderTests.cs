@@ -24,6 +24,14 @@ namespace soldeRa.Tests
             plant.Project.DynPictures().ElementMouseOver -= handler;
             host.Raise(4, null, null);
             Assert.Equal(1, mouseOver);
+            screens.ElementMouseOver += handler;
+            screens.ElementMouseOver += handler;
+            host.Raise(4, null, null);
+            Assert.Equal(3, mouseOver);
+            screens.ElementMouseOver -= handler;
+            screens.ElementMouseOver -= handler;
+            host.Raise(4, null, null);
+            Assert.Equal(3, mouseOver);
         }
 
         [Fact]

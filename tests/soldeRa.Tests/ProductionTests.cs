@@ -50,6 +50,8 @@ namespace soldeRa.Tests
             var group = groups.Create();
             group.Name = "Shifts";
             Assert.IsAssignableFrom<ScheduleGroup>(groups.ItemByName("Shifts"));
+            groups.Create().Name = "Group3";
+            Assert.NotEqual("Group3", groups.Create().Name);
             var schedules = groups.ItemByName("Shifts").Schedules;
             Assert.IsAssignableFrom<Schedules>(schedules);
             var start = new DateTime(2026, 12, 24);

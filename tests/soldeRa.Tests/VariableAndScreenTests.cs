@@ -21,6 +21,8 @@ namespace soldeRa.Tests
             Assert.Equal(90.5, limits.Item(0).Value);
             Assert.True(variables.DeleteVar("Speed"));
             Assert.False(variables.DeleteVar("Speed"));
+            Assert.False(variables.DeleteVar(null));
+            Assert.Equal(1, variables.Count);
         }
 
         [Fact]
