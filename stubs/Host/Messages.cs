@@ -28,7 +28,7 @@ namespace soldeRa.Host
 
         public AlarmItem Come(string name, string text)
         {
-            var item = all.Add(new AlarmItem { Name = name, Text = text, Timecomes = DateTime.Now });
+            var item = all.Add(new AlarmItem { Name = name, Text = text });
             Raise(1, item);
             return item;
         }
@@ -50,8 +50,6 @@ namespace soldeRa.Host
 
         public string Text { get; set; }
 
-        public DateTime Timecomes { get; set; }
-
         public DateTime TimeAcknowledged { get; set; }
 
         public bool Acknowledge()
@@ -69,7 +67,7 @@ namespace soldeRa.Host
     {
         private readonly CelItems all = new CelItems();
 
-        public void WriteCelString(string strCelString) { Raise(1, all.Add(new CelItem { Text = strCelString, Time = DateTime.Now })); }
+        public void WriteCelString(string strCelString) { Raise(1, all.Add(new CelItem { Text = strCelString })); }
 
         /// <summary>The entries whose text holds the filter; an empty filter holds all.</summary>
         public CelItems CelItems(string strFilter) { return all.Where<CelItems>(i => string.IsNullOrEmpty(strFilter) || i.Text.Contains(strFilter)); }
@@ -85,8 +83,6 @@ namespace soldeRa.Host
     public class CelItem : HostObject
     {
         public string Text { get; set; }
-
-        public DateTime Time { get; set; }
     }
 
     /// <summary>Raises MessageSent (2) for each message sent, and MessageIn (6).</summary>
@@ -99,7 +95,7 @@ namespace soldeRa.Host
 
         public MessageControlMessage Send(string title, string text)
         {
-            var message = new MessageControlMessage { Title = title, MessageText = text, Attempts = Attempts, TimeToWait = TimeToWait, Sent = DateTime.Now };
+            var message = new MessageControlMessage { Title = title, MessageText = text };
             Raise(2, message);
             return message;
         }
@@ -111,11 +107,5 @@ namespace soldeRa.Host
         public string Title { get; set; }
 
         public string MessageText { get; set; }
-
-        public short Attempts { get; set; }
-
-        public short TimeToWait { get; set; }
-
-        public DateTime Sent { get; set; }
     }
 }

@@ -139,8 +139,6 @@ namespace soldeRa.Host
     [HostType("soldeRa, soldeRa.IBatchPhaseStateChangedEventData")]
     public class PhaseStateChangedEventData : HostObject
     {
-        public int OldExecutionState { get; set; }
-
         public int NewExecutionState { get; set; }
     }
 

@@ -111,7 +111,6 @@ namespace soldeRa.Host
     [HostType("soldeRa, soldeRa.IALCEdge")]
     public class ALCEdge : HostObject
     {
-        public int State { get; set; }
     }
 
     [HostType("soldeRa, soldeRa.IInterlockings")]
